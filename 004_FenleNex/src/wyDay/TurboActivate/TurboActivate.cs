@@ -8,6 +8,19 @@ namespace wyDay.TurboActivate
     public delegate void TrialCallbackHandler(object sender, StatusArgs e);
 
     /// <summary>
+    /// Carries the trial status to a TrialCallbackHandler.
+    /// </summary>
+    public class StatusArgs : EventArgs
+    {
+        public TA_TrialStatus Status;
+
+        public StatusArgs(TA_TrialStatus status)
+        {
+            Status = status;
+        }
+    }
+
+    /// <summary>
     /// These are bit flags that can be combined; the values skip 0x8, and TA_SYSTEM and TA_USER
     /// select where the activation is stored.
     /// </summary>

@@ -13,10 +13,9 @@ namespace FenleNex.Win.SharedDependencies.LicenseController.License
             {
                 try
                 {
-                    // The pattern has no leading anchor, so any string that ends in seven
-                    // dash-joined groups of four uppercase letters or digits passes, whatever
-                    // comes before them.
-                    var reg = new Regex(@"([A-Z0-9]{4}-){6}[A-Z0-9]{4}$");
+                    // Only seven dash-joined groups of four uppercase letters or digits pass,
+                    // with nothing before or after them.
+                    var reg = new Regex(@"^([A-Z0-9]{4}-){6}[A-Z0-9]{4}$");
                     valid = reg.Match(value as string).Success;
                 }
                 catch

@@ -1,0 +1,9 @@
+namespace Resources.Types
+{
+    public enum ReleaseTypeEnum
+    {
+        Release,
+        Beta,
+        Alpha
+    }
+}

@@ -1,0 +1,50 @@
+using AvidManager;
+using Microsoft.CSharp;
+using Microsoft.Win32;
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using Xunit;
+
+namespace Tests
+{
+    public class AvidCheckTests : IDisposable
+    {
+        private const string AppPathsKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\AvidMediaComposer.exe";
+        private readonly string m_Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+
+        [Theory]
+        [InlineData("2024.12.9.1234", AvidStatus.VALID)]
+        [InlineData("8.3.9", AvidStatus.INVALID)]
+        public void ProductVersionDecidesTheStatus(string productVersion, AvidStatus expected)
+        {
+            var executable = Path.Combine(m_Folder, "AvidMediaComposer.exe");
+            var results = new CSharpCodeProvider().CompileAssemblyFromSource(
+                new CompilerParameters { GenerateExecutable = true, OutputAssembly = executable },
+                $"[assembly: System.Reflection.AssemblyInformationalVersion(\"{productVersion}\")] class Program {{ static void Main() {{ }} }}");
+            Assert.False(results.Errors.HasErrors);
+            using (var key = Registry.LocalMachine.CreateSubKey(AppPathsKey))
+            {
+                key.SetValue("", executable);
+            }
+
+            Assert.Equal(expected, AvidCheck.AvidVersionCheck());
+            Assert.Equal(executable, AvidCheck.avidFilePath);
+            var version = new Version(productVersion);
+            Assert.Equal(new Version(version.Major, version.Minor), AvidCheck.Version);
+        }
+
+        [Fact]
+        public void NoAppPathsKeyIsMissing()
+        {
+            Assert.Equal(AvidStatus.MISSING, AvidCheck.AvidVersionCheck());
+            Assert.Null(AvidCheck.avidFilePath);
+        }
+
+        public void Dispose()
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(AppPathsKey, false);
+            Directory.Delete(m_Folder, true);
+        }
+    }
+}
