@@ -14,9 +14,10 @@ namespace Tests
         private readonly string m_Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
 
         [Theory]
-        [InlineData("2024.12.9.1234", AvidStatus.VALID)]
-        [InlineData("8.3.9", AvidStatus.INVALID)]
-        public void ProductVersionDecidesTheStatus(string productVersion, AvidStatus expected)
+        [InlineData("2024.12.9.1234", AvidStatus.VALID, "2024.12")]
+        [InlineData("8.3.9", AvidStatus.INVALID, "8.3")]
+        [InlineData("8.4 beta", AvidStatus.INVALID, null)]
+        public void ProductVersionDecidesTheStatus(string productVersion, AvidStatus expected, string expectedVersion)
         {
             var executable = Path.Combine(m_Folder, "AvidMediaComposer.exe");
             var results = new CSharpCodeProvider().CompileAssemblyFromSource(
@@ -30,15 +31,24 @@ namespace Tests
 
             Assert.Equal(expected, AvidCheck.AvidVersionCheck());
             Assert.Equal(executable, AvidCheck.avidFilePath);
-            var version = new Version(productVersion);
-            Assert.Equal(new Version(version.Major, version.Minor), AvidCheck.Version);
+            Assert.Equal(expectedVersion, AvidCheck.Version?.ToString());
         }
 
-        [Fact]
-        public void NoAppPathsKeyIsMissing()
+        [Theory]
+        [InlineData(null)]
+        [InlineData("Uninstalled.exe")]
+        public void NoExecutableIsMissing(string registeredFile)
         {
+            var path = registeredFile == null ? null : Path.Combine(m_Folder, registeredFile);
+            if (path != null)
+            {
+                using (var key = Registry.LocalMachine.CreateSubKey(AppPathsKey))
+                {
+                    key.SetValue("", path);
+                }
+            }
             Assert.Equal(AvidStatus.MISSING, AvidCheck.AvidVersionCheck());
-            Assert.Null(AvidCheck.avidFilePath);
+            Assert.Equal(path, AvidCheck.avidFilePath);
         }
 
         public void Dispose()

@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using Resources;
 using log4net;
@@ -31,12 +32,17 @@ namespace AvidManager
                 // is absent, the null-conditional leaves this null and the result is MISSING.
                 avidFilePath = (string)key?.GetValue("");
             }
-            if (avidFilePath != null)
+            // An entry left behind by an uninstall points at a file that is gone: also MISSING.
+            if (avidFilePath != null && File.Exists(avidFilePath))
             {
                 var msVersion = FileVersionInfo.GetVersionInfo(avidFilePath).ProductVersion;
 
-                // Throws if ProductVersion is null or not dotted numbers.
-                Version = new Version(msVersion);
+                // A ProductVersion that is null or not dotted numbers is INVALID.
+                if (!Version.TryParse(msVersion, out Version))
+                {
+                    m_Logger.Info("Avid version invalid");
+                    return AvidStatus.INVALID;
+                }
                 // Keep only major and minor so build and revision numbers don't affect the range
                 // check; a file reporting 8.4.5.1234 compares as 8.4.
                 Version = new Version(Version.Major, Version.Minor);

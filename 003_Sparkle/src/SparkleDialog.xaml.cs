@@ -7,6 +7,7 @@ using NetSparkleUpdater.Interfaces;
 using Settings;
 using FenleNex.Win.SharedDependencies.Utilities.FileSystem;
 using FenleNex.Win.SharedDependencies.Utilities.UserInterface;
+using System;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
@@ -34,10 +35,10 @@ namespace Sparkle
 
         private void ReleaseNotes_Navigating(object sender, NavigatingCancelEventArgs e)
         {
-            // Only the exact release notes address stays in the embedded browser. Any other
-            // navigation, such as a clicked link, is opened in the default browser and cancelled
-            // here.
-            if (e.Uri.ToString() != m_ReleaseNotesUrl)
+            // Only the release notes address, in the normalized form e.Uri has, stays in the
+            // embedded browser. Any other navigation, such as a clicked link, is opened in the
+            // default browser and cancelled here.
+            if (e.Uri.ToString() != new Uri(m_ReleaseNotesUrl).ToString())
             {
                 FileFolderHelper.ShowUrlInWindowsDefaultBrowser(e.Uri.ToString());
                 e.Cancel = true;

@@ -81,10 +81,11 @@ namespace Sparkle
                     sparkleUpdater.Configuration = config;
                 }
                 // With no dispatcher nothing is checked; only the skip reset above takes effect.
-                if (dispatcher != null) await dispatcher.BeginInvoke(new Action(() =>
+                // The check itself is awaited too, so the updater is not disposed while it runs.
+                if (dispatcher != null) await await dispatcher.InvokeAsync(() =>
                 {
-                    sparkleUpdater.CheckForUpdatesAtUserRequest(false);
-                }));
+                    return sparkleUpdater.CheckForUpdatesAtUserRequest(false);
+                });
             }
         }
 
