@@ -35,10 +35,10 @@ namespace AvidManager
             // An entry left behind by an uninstall points at a file that is gone: also MISSING.
             if (avidFilePath != null && File.Exists(avidFilePath))
             {
-                var msVersion = FileVersionInfo.GetVersionInfo(avidFilePath).ProductVersion;
+                var productVersion = FileVersionInfo.GetVersionInfo(avidFilePath).ProductVersion;
 
                 // A ProductVersion that is null or not dotted numbers is INVALID.
-                if (!Version.TryParse(msVersion, out Version))
+                if (!Version.TryParse(productVersion, out Version))
                 {
                     m_Logger.Info("Avid version invalid");
                     return AvidStatus.INVALID;
