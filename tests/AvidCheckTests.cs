@@ -24,10 +24,7 @@ namespace Tests
                 new CompilerParameters { GenerateExecutable = true, OutputAssembly = executable },
                 $"[assembly: System.Reflection.AssemblyInformationalVersion(\"{productVersion}\")] class Program {{ static void Main() {{ }} }}");
             Assert.False(results.Errors.HasErrors);
-            using (var key = Registry.LocalMachine.CreateSubKey(AppPathsKey))
-            {
-                key.SetValue("", executable);
-            }
+            RegisterAppPath(executable);
 
             Assert.Equal(expected, AvidCheck.AvidVersionCheck());
             Assert.Equal(executable, AvidCheck.avidFilePath);
@@ -42,13 +39,18 @@ namespace Tests
             var path = registeredFile == null ? null : Path.Combine(m_Folder, registeredFile);
             if (path != null)
             {
-                using (var key = Registry.LocalMachine.CreateSubKey(AppPathsKey))
-                {
-                    key.SetValue("", path);
-                }
+                RegisterAppPath(path);
             }
             Assert.Equal(AvidStatus.MISSING, AvidCheck.AvidVersionCheck());
             Assert.Equal(path, AvidCheck.avidFilePath);
+        }
+
+        private static void RegisterAppPath(string path)
+        {
+            using (var key = Registry.LocalMachine.CreateSubKey(AppPathsKey))
+            {
+                key.SetValue("", path);
+            }
         }
 
         public void Dispose()
